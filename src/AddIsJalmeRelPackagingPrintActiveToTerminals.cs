@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Data.Context.DbContexts;
+
+#nullable disable
+
+namespace Migrations.SqlServer.Data.Migrations;
+
+[DbContext(typeof(AppDbContext))]
+[Migration("20260512122659_AddIsJalmeRelPackagingPrintActiveToTerminals")]
+public partial class AddIsJalmeRelPackagingPrintActiveToTerminals : Migration
+{
+}
