@@ -14,11 +14,13 @@ namespace Migrations.SqlServer.Data.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.AddColumn<string>(name: "JalmeRelCode", table: "BOM", nullable: true);
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropColumn(name: "JalmeRelCode", table: "BOM");
         }
     }
 }

@@ -9,7 +9,18 @@ using Shared.Common.Enums;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20260514101500_AddJalmeRelUseAltPackingCenterCodeToBOM")]
     public partial class AddJalmeRelUseAltPackingCenterCodeToBOM : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(name: "JalmeRelUseAltPackingCenterCode", table: "BOM", nullable: false, defaultValue: false);
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(name: "JalmeRelUseAltPackingCenterCode", table: "BOM");
+        }
     }
 }

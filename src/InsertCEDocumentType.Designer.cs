@@ -13,5 +13,14 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20260518093503_InsertCEDocumentType")]
     public partial class InsertCEDocumentType : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.InsertData(table: "DocumentTypes", columns: ["Id", "Name"], columnTypes: ["int", "nvarchar(max)"], values: [(int)DocumentType.CE, "CE"]);
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DeleteData(table: "DocumentTypes", keyColumn: "Id", keyColumnType: "int", keyValue: (int)DocumentType.CE);
+        }
     }
 }

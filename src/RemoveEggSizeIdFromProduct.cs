@@ -13,5 +13,14 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20260603160103_RemoveEggSizeIdFromProduct")]
     public partial class RemoveEggSizeIdFromProduct : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(name: "EggSizeId", table: "Product");
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>(name: "EggSizeId", table: "Product", nullable: true);
+        }
     }
 }

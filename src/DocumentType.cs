@@ -1,0 +1,6 @@
+namespace Shared.Common.Enums;
+
+public enum DocumentType
+{
+    CE = 1
+}
